@@ -1,4 +1,3 @@
-using ObdeLix.Funcoes;
 using System.Windows.Forms;
 
 namespace ObdeLix

@@ -295,7 +295,7 @@ namespace ObdeLix
 		private void buscaRegistrosFuncionarios()
 		{
 			// Detaching the old source first lets the new list rebind the grid's columns.
-			dgvFuncionarios.DataSource = "";
+			dgvFuncionarios.DataSource = null;
 			listaFuncionarios = ControleBanco.getFuncionarios();
 			lblTotalFuncionarios.Text = "Total de Registros: " + "0";
 			lblRegistrosAExcluir.Text = "Total de registros para excluir: " + "0";
@@ -322,7 +322,7 @@ namespace ObdeLix
 		
 		private void buscaRegistrosComissoes()
 		{
-			dgvComissoes.DataSource = "";
+			dgvComissoes.DataSource = null;
 			listaComissoes = ControleBanco.getComissoes();
 			lblTotRegComissoes.Text = "Total de Registros: " + "0";
 			lblExcluirComissoes.Text = "Total de registros para excluir: " + "0";
@@ -353,7 +353,7 @@ namespace ObdeLix
 		
 		private void buscaRegistrosContabilizacoes()
 		{
-			dgvContabilizacoes.DataSource = "";
+			dgvContabilizacoes.DataSource = null;
 			listaContabilizacoes = ControleBanco.getContabilizacoes();
 			lblTotRegContabilizacoes.Text = "Total de Registros: " + "0";
 			lblExcluirContabilizacoes.Text = "Total de registros para excluir: " + "0";
@@ -391,7 +391,7 @@ namespace ObdeLix
 		
 		private void buscaRegistrosPagar()
 		{
-			dgvPagar.DataSource = "";
+			dgvPagar.DataSource = null;
 			listaPagar = ControleBanco.getPagar();
 			lblTotalPagar.Text = "Total de Registros: " + "0";
 			lblExcluirPagar.Text = "Total de registros para excluir: " + "0";
@@ -417,7 +417,7 @@ namespace ObdeLix
 		
 		private void buscaRegistrosFiscais()
 		{
-			dgvFiscais.DataSource = "";
+			dgvFiscais.DataSource = null;
 			listaFiscais = ControleBanco.getFiscais();
 			lblTotalFiscais.Text = "Total de Registros: " + "0";
 			lblExcluirFiscais.Text = "Total de registros para excluir: " + "0";
@@ -445,7 +445,7 @@ namespace ObdeLix
 
 		private void buscaRegistrosIntegracao()
 		{
-			dgvIntegracao.DataSource = "";
+			dgvIntegracao.DataSource = null;
 			listaIntegracao = ControleBanco.getIntegracao();
 			lblTotalIntegracao.Text = "Total de Registros: " + "0";
 			lblExcluirIntegracao.Text = "Total de registros para excluir: " + "0";

@@ -45,7 +45,7 @@ namespace ObdeLix
 
 		private void montaDados()
 		{
-			this.dgvConexoes.DataSource = "";
+			this.dgvConexoes.DataSource = null;
 			this.listDados = ControleBanco.getConexoes();
 			this.dgvConexoes.DataSource = this.listDados;
 			// The indexes assume the bound column order 0 Sel, 1 type, 2 server, 3 database, 4

@@ -32,7 +32,7 @@ namespace Beltaro.LDIRedir
 			if (!caminho.StartsWith(pasta, StringComparison.OrdinalIgnoreCase))
 				throw new Exception("DLL inválida: " + dll);
 			// The returned path stays relative, so loading depends on the current directory.
-			return "Pacotes\\" + dll;
+			return Path.Combine("Pacotes", dll);
 		}
 
 		void CarregaDll(string dll)
@@ -41,7 +41,7 @@ namespace Beltaro.LDIRedir
 			if (a == null)
 				throw new Exception("DLL não encontrada: " + dll);
 
-			string n = dll.ToLower().Replace("pacotes\\", "").Replace(".dll", "");
+			string n = Path.GetFileNameWithoutExtension(dll).ToLower();
 			// The type name comes from the file name, folded to lower case, with only the first
 			// letter of the class part raised. For example, "Pacotes\\Foo.dll" becomes n = "foo"
 			// and type "foo.Foo".
@@ -80,7 +80,7 @@ namespace Beltaro.LDIRedir
 					// Only files that load and expose the expected class are listed. Failures are
 					// skipped without being logged here.
 					CarregaDll(a);
-					string b = a.Replace("Pacotes\\", "").Replace("pacotes\\", "");
+					string b = Path.GetFileName(a);
 					sw.WriteLine("adiciona: " + b);
 					// The list is pipe-terminated, as in "a.dll|b.dll|". It is empty when nothing
 					// loads.

@@ -1,0 +1,358 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.Odbc;
+using System.Data.OracleClient;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Xml.Serialization;
+using FirebirdSql.Data.FirebirdClient;
+using ObdeLix;
+using ObdeLix.Entidades;
+
+namespace bancodados
+{
+	/// <summary>
+	/// Guarda as conexões em XML ao lado do programa e mantém abertas a conexão com o banco
+	/// BELTARO, onde ficam as tabelas MET_*, e a com o METADADOS.
+	/// </summary>
+	public static class ControleBanco
+	{
+		private static string m_ArquivoConexoes = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Conexoes.xml");
+		private static string m_ArquivoConexaoMET = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConexaoMET.xml");
+		private static DbConnection m_Conexao;
+		private static DbConnection m_ConexaoMET;
+		private static string m_TipoBD;
+
+		public static List<DadosConexao> getConexoes()
+		{
+			List<DadosConexao> lista = new List<DadosConexao>();
+			if (!File.Exists(m_ArquivoConexoes))
+				return lista;
+			Conexoes conexoes;
+			using (StreamReader arquivo = new StreamReader(m_ArquivoConexoes))
+				conexoes = (Conexoes)new XmlSerializer(typeof(Conexoes)).Deserialize(arquivo);
+			foreach (Dados d in conexoes.Dados ?? new Dados[0])
+				lista.Add(new DadosConexao { TipoBD = d.TipoBD, Host = d.Host, Database = d.Database, Usuario = d.Usuario, Senha = d.Senha, Padrao = d.Padrao });
+			return lista;
+		}
+
+		/// <summary>
+		/// Grava a lista inteira; quem exclui passa só as conexões que ficam.
+		/// </summary>
+		public static bool excluiConexao(Conexoes conexoes)
+		{
+			try
+			{
+				using (StreamWriter arquivo = new StreamWriter(m_ArquivoConexoes))
+					new XmlSerializer(typeof(Conexoes)).Serialize(arquivo, conexoes);
+				return true;
+			}
+			catch
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Inclui a conexão (linha -1) ou troca a da linha dada. Uma conexão padrão tira a marca das
+		/// outras.
+		/// </summary>
+		public static bool gravaConexao(DadosConexao dados, int linha)
+		{
+			List<DadosConexao> lista = getConexoes();
+			if (dados.Padrao == "S")
+				foreach (DadosConexao d in lista)
+					d.Padrao = "N";
+			if (linha < 0)
+				lista.Add(dados);
+			else
+				lista[linha] = dados;
+			Conexoes conexoes = new Conexoes();
+			conexoes.Dados = lista.ConvertAll(d => new Dados { TipoBD = d.TipoBD, Host = d.Host, Database = d.Database, Usuario = d.Usuario, Senha = d.Senha, Padrao = d.Padrao }).ToArray();
+			return excluiConexao(conexoes);
+		}
+
+		/// <summary>
+		/// A conexão marcada como padrão, ou uma com os campos em branco quando não há.
+		/// </summary>
+		public static DadosConexao LeDadosConexaoPadrao()
+		{
+			foreach (DadosConexao d in getConexoes())
+				if (d.Padrao == "S")
+					return d;
+			return new DadosConexao { TipoBD = "", Host = "", Database = "", Usuario = "", Senha = "", Padrao = "" };
+		}
+
+		public static DadosConexaoMET LeDadosConexaoMET()
+		{
+			if (!File.Exists(m_ArquivoConexaoMET))
+				return new DadosConexaoMET { TipoBD = "", Host = "", Database = "", Usuario = "", Senha = "" };
+			using (StreamReader arquivo = new StreamReader(m_ArquivoConexaoMET))
+				return (DadosConexaoMET)new XmlSerializer(typeof(DadosConexaoMET)).Deserialize(arquivo);
+		}
+
+		public static bool gravaConexaoMET(DadosConexaoMET dados)
+		{
+			try
+			{
+				using (StreamWriter arquivo = new StreamWriter(m_ArquivoConexaoMET))
+					new XmlSerializer(typeof(DadosConexaoMET)).Serialize(arquivo, dados);
+				return true;
+			}
+			catch
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Abre a conexão conforme o TipoBD: F Firebird, S SQL Server, O Oracle, I Informix (ODBC).
+		/// Lança a exceção quando não consegue.
+		/// </summary>
+		private static DbConnection abre(string tipoBD, string host, string banco, string usuario, string senha)
+		{
+			DbConnection conexao;
+			if (tipoBD == "F")
+				conexao = new FbConnection("DataSource=" + host + ";Database=" + banco + ";User=" + usuario + ";Password=" + senha);
+			else if (tipoBD == "S")
+				conexao = new SqlConnection("Data Source=" + host + ";Initial Catalog=" + banco + ";User ID=" + usuario + ";Password=" + senha);
+			else if (tipoBD == "O")
+				conexao = new OracleConnection("Data Source=" + host + "/" + banco + ";User ID=" + usuario + ";Password=" + senha);
+			else if (tipoBD == "I")
+				conexao = new OdbcConnection("Driver={IBM INFORMIX ODBC DRIVER};Host=" + host + ";Database=" + banco + ";Uid=" + usuario + ";Pwd=" + senha);
+			else
+				throw new Exception("Tipo de banco de dados inválido: " + tipoBD);
+			conexao.Open();
+			return conexao;
+		}
+
+		public static void abreConexao(DadosConexao dados)
+		{
+			fechaConexao();
+			m_Conexao = abre(dados.TipoBD, dados.Host, dados.Database, dados.Usuario, dados.Senha);
+			m_TipoBD = dados.TipoBD;
+		}
+
+		public static void abreConexaoMET(DadosConexaoMET dados)
+		{
+			fechaConexaoMET();
+			m_ConexaoMET = abre(dados.TipoBD, dados.Host, dados.Database, dados.Usuario, dados.Senha);
+		}
+
+		public static void fechaConexao()
+		{
+			if (m_Conexao != null)
+				m_Conexao.Close();
+			m_Conexao = null;
+		}
+
+		public static void fechaConexaoMET()
+		{
+			if (m_ConexaoMET != null)
+				m_ConexaoMET.Close();
+			m_ConexaoMET = null;
+		}
+
+		/// <summary>
+		/// Comando na conexão BELTARO. O SQL marca os parâmetros como @NOME, na ordem dos valores;
+		/// o Oracle os quer como :NOME e o ODBC como ?.
+		/// </summary>
+		private static DbCommand comando(string sql, string tipoBD, params object[] valores)
+		{
+			DbCommand cmd = m_Conexao.CreateCommand();
+			MatchCollection nomes = Regex.Matches(sql, @"@\w+");
+			if (tipoBD == "O")
+				sql = sql.Replace("@", ":");
+			if (tipoBD == "I")
+				sql = Regex.Replace(sql, @"@\w+", "?");
+			cmd.CommandText = sql;
+			for (int i = 0; i < valores.Length; i++)
+			{
+				DbParameter parametro = cmd.CreateParameter();
+				parametro.ParameterName = tipoBD == "O" ? nomes[i].Value.Substring(1) : nomes[i].Value;
+				parametro.Value = valores[i] ?? DBNull.Value;
+				cmd.Parameters.Add(parametro);
+			}
+			return cmd;
+		}
+
+		/// <summary>
+		/// A data em texto dd/MM/yyyy, como a grade mostra, para o parâmetro.
+		/// </summary>
+		private static object data(string texto)
+		{
+			DateTime valor;
+			if (DateTime.TryParseExact(texto, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out valor))
+				return valor;
+			return DBNull.Value;
+		}
+
+		/// <summary>
+		/// Lê a tabela inteira; cada coluna vai à propriedade de mesmo nome, as datas em texto
+		/// dd/MM/yyyy. Dá null quando não consegue.
+		/// </summary>
+		private static List<T> le<T>(string tabela) where T : new()
+		{
+			try
+			{
+				List<T> lista = new List<T>();
+				using (DbCommand cmd = comando("SELECT * FROM " + tabela, m_TipoBD))
+				using (DbDataReader leitor = cmd.ExecuteReader())
+					while (leitor.Read())
+					{
+						T item = new T();
+						for (int i = 0; i < leitor.FieldCount; i++)
+						{
+							object valor = leitor.GetValue(i);
+							PropertyInfo propriedade = typeof(T).GetProperty(leitor.GetName(i).ToUpper());
+							if (propriedade != null)
+								propriedade.SetValue(item, valor is DateTime ? ((DateTime)valor).ToString("dd/MM/yyyy") : valor.ToString(), null);
+						}
+						lista.Add(item);
+					}
+				return lista;
+			}
+			catch
+			{
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// Executa o comando e diz se alguma linha foi gravada ou excluída.
+		/// </summary>
+		private static bool executa(string sql, string tipoBD, params object[] valores)
+		{
+			try
+			{
+				using (DbCommand cmd = comando(sql, tipoBD, valores))
+					return cmd.ExecuteNonQuery() > 0;
+			}
+			catch
+			{
+				return false;
+			}
+		}
+
+		public static List<MET_FUNCIONARIO> getFuncionarios()
+		{
+			return le<MET_FUNCIONARIO>("MET_FUNCIONARIO");
+		}
+
+		public static List<MET_COMISSAO> getComissoes()
+		{
+			return le<MET_COMISSAO>("MET_COMISSAO");
+		}
+
+		public static List<MET_CONTABILIZACAO> getContabilizacoes()
+		{
+			return le<MET_CONTABILIZACAO>("MET_CONTABILIZACAO");
+		}
+
+		public static List<MET_PAGAR> getPagar()
+		{
+			return le<MET_PAGAR>("MET_PAGAR");
+		}
+
+		public static List<MET_FISCAIS> getFiscais()
+		{
+			return le<MET_FISCAIS>("MET_FISCAIS");
+		}
+
+		public static List<MET_INTEGRACAO> getIntegracao()
+		{
+			return le<MET_INTEGRACAO>("MET_INTEGRACAO");
+		}
+
+		public static bool excluiFuncionario(string cpf)
+		{
+			return executa("DELETE FROM MET_FUNCIONARIO WHERE CPF = @CPF", m_TipoBD, cpf);
+		}
+
+		public static bool excluiComissao(MET_COMISSAO m, string tipoBD)
+		{
+			return executa("DELETE FROM MET_COMISSAO WHERE CPF_ORIGINAL = @CPF_ORIGINAL AND VDB = @VDB AND TIPOLANCAMENTO = @TIPOLANCAMENTO" +
+				" AND DATAVENCIMENTO = @DATAVENCIMENTO AND DATALANCAMENTO = @DATALANCAMENTO", tipoBD,
+				m.CPF_ORIGINAL, m.VDB, m.TIPOLANCAMENTO, data(m.DATAVENCIMENTO), data(m.DATALANCAMENTO));
+		}
+
+		public static bool excluiContabilizacao(MET_CONTABILIZACAO m, string tipoBD)
+		{
+			return executa("DELETE FROM MET_CONTABILIZACAO WHERE CENTROCUSTO = @CENTROCUSTO AND CONTADEBITO = @CONTADEBITO AND CONTACREDITO = @CONTACREDITO" +
+				" AND ITEM = @ITEM AND DATALANCAMENTO = @DATALANCAMENTO AND CGCCPFDEBITO = @CGCCPFDEBITO AND CGCCPFCREDITO = @CGCCPFCREDITO" +
+				" AND TPPESSOADEBITO = @TPPESSOADEBITO AND TPPESSOACREDITO = @TPPESSOACREDITO", tipoBD,
+				m.CENTROCUSTO, m.CONTADEBITO, m.CONTACREDITO, m.ITEM, data(m.DATALANCAMENTO), m.CGCCPFDEBITO, m.CGCCPFCREDITO, m.TPPESSOADEBITO, m.TPPESSOACREDITO);
+		}
+
+		public static bool excluiPagar(MET_PAGAR m)
+		{
+			return executa("DELETE FROM MET_PAGAR WHERE INSCRICAO = @INSCRICAO AND CODIGOTITULO = @CODIGOTITULO", m_TipoBD, m.INSCRICAO, m.CODIGOTITULO);
+		}
+
+		public static bool excluiFiscais(MET_FISCAIS m, string tipoBD)
+		{
+			return executa("DELETE FROM MET_FISCAIS WHERE DATAEMISSAONF = @DATAEMISSAONF AND INDOPERACAO = @INDOPERACAO" +
+				" AND NRONOTAFISCAL = @NRONOTAFISCAL AND SERIENOTAFISCAL = @SERIENOTAFISCAL", tipoBD,
+				data(m.DATAEMISSAONF), m.INDOPERACAO, m.NRONOTAFISCAL, m.SERIENOTAFISCAL);
+		}
+
+		public static bool excluiIntegracao(MET_INTEGRACAO m)
+		{
+			return executa("DELETE FROM MET_INTEGRACAO WHERE CNPJ = @CNPJ", m_TipoBD, m.CNPJ);
+		}
+
+		public static bool incluiIntegracao(MET_INTEGRACAO m, string tipoBD)
+		{
+			return executa("INSERT INTO MET_INTEGRACAO (CNPJ, DATA) VALUES (@CNPJ, @DATA)", tipoBD, m.CNPJ, DateTime.Today);
+		}
+
+		/// <summary>
+		/// Tabela das colunas que a grade mostra, para o PDF; colunas vêm em pares título, propriedade.
+		/// </summary>
+		private static DataTable monta<T>(List<T> lista, params string[] colunas)
+		{
+			DataTable tabela = new DataTable();
+			for (int i = 0; i < colunas.Length; i += 2)
+				tabela.Columns.Add(colunas[i]);
+			foreach (T item in lista ?? new List<T>())
+			{
+				DataRow linha = tabela.NewRow();
+				for (int i = 0; i < colunas.Length; i += 2)
+					linha[i / 2] = typeof(T).GetProperty(colunas[i + 1]).GetValue(item, null);
+				tabela.Rows.Add(linha);
+			}
+			return tabela;
+		}
+
+		public static DataTable montaMet_Funcionario(List<MET_FUNCIONARIO> lista)
+		{
+			return monta(lista, "Nome", "NOME", "CPF", "CPF", "Mensagem de erro", "MSGERRO");
+		}
+
+		public static DataTable montaMet_Comissao(List<MET_COMISSAO> lista)
+		{
+			return monta(lista, "CPF", "CPF", "Vencimento", "DATAVENCIMENTO", "Mensagem de erro", "MSGERRO");
+		}
+
+		public static DataTable montaMet_Contabilizacao(List<MET_CONTABILIZACAO> lista)
+		{
+			return monta(lista, "Inscrição", "INSCRICAO", "Centro de Custo", "CENTROCUSTO", "Débito", "CONTADEBITO", "Crédito", "CONTACREDITO",
+				"Item", "ITEM", "Mensagem de erro", "MSGERRO", "Lançamento", "DATALANCAMENTO", "CGC/CPF Débito", "CGCCPFDEBITO", "CGC/CPF Crédito", "CGCCPFCREDITO");
+		}
+
+		public static DataTable montaMet_Pagar(List<MET_PAGAR> lista)
+		{
+			return monta(lista, "Inscrição", "INSCRICAO", "Código", "CODIGOTITULO", "Documento", "TIPODOCUMENTO", "Mensagem de erro", "MSGERRO");
+		}
+
+		public static DataTable montaMet_Fiscais(List<MET_FISCAIS> lista)
+		{
+			return monta(lista, "Data", "DATAEMISSAONF", "Operação", "INDOPERACAO", "Número", "NRONOTAFISCAL", "Série", "SERIENOTAFISCAL", "Mensagem de erro", "MSGERRO");
+		}
+	}
+}

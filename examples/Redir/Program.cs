@@ -1,0 +1,21 @@
+// Faz a parte do hospedeiro COM: cria o Redir e chama o que ele oferece, da pasta de saída, com
+// os pacotes em Pacotes/.
+using System;
+using System.IO;
+using Beltaro.LDIRedir;
+
+namespace Exemplo
+{
+	class Program
+	{
+		static void Main()
+		{
+			Redir redir = new Redir();
+			Console.WriteLine("Dlls: " + redir.Dlls());
+			Console.WriteLine("Config: " + redir.Config("metadados_funcionario.dll"));
+			File.WriteAllText("config.xml", "<Selecao><Banco><Tipo>Firebird</Tipo></Banco></Selecao>");
+			Console.WriteLine("Executa: " + redir.Executa(Path.GetFullPath("config.xml"), "metadados_pagar.dll"));
+			Console.WriteLine("Config fora de Pacotes: " + (redir.Config("../metadados_pagar.dll") ?? "null"));
+		}
+	}
+}

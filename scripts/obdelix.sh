@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# Sobe o Firebird com os bancos beltaro.fdb (do schema.sql) e metadados.fdb, compila e abre o
+# ObdeLix na tela de $DISPLAY (sem ela, num Xvfb em :99). Os pacotes de integração vão para a
+# pasta de saída com os nomes exatos que o MainForm carrega (no Linux, um nome de arquivo só).
+set -e
+cd "$(dirname "$0")/.."
+. scripts/servicos.sh
+criaBanco beltaro 001_ObdeLix/schema.sql
+criaBanco metadados
+dotnet build BeltaroDMSIntegrador.slnx
+saida=001_ObdeLix/bin/Debug/net48
+cp stubs/metadados/bin/Debug/net48/Beltaro.LDIRedir.dll "$saida"
+for p in funcionario comissao contabilizacao pagar fiscais; do
+	cp stubs/metadados/bin/Debug/net48/metadados.dll "$saida/C:\\BeltaroDMSIntegrador\\Pacotes\\metadados_$p.dll"
+done
+if [ -z "$DISPLAY" ]; then
+	pgrep -x Xvfb >/dev/null || { Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 </dev/null & sleep 2; }
+	export DISPLAY=:99
+fi
+echo "Conexões Firebird: servidor 127.0.0.1, bancos $FB_DADOS/beltaro.fdb e $FB_DADOS/metadados.fdb, usuário SYSDBA, senha $FB_SENHA"
+cd "$saida" && exec mono ObdeLix.exe

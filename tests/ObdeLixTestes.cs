@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using bancodados;
+using FirebirdSql.Data.FirebirdClient;
+using ObdeLix;
+using ObdeLix.Entidades;
+using Xunit;
+
+namespace Testes
+{
+	/// <summary>
+	/// ObdeLix contra o Firebird que o comando de testes sobe: teste_beltaro.fdb, criado do
+	/// schema.sql, e teste_metadados.fdb, vazio, em FB_DADOS, com a senha do SYSDBA em FB_SENHA.
+	/// </summary>
+	public class ObdeLixTestes
+	{
+		private static readonly string Dados = Environment.GetEnvironmentVariable("FB_DADOS");
+		private static readonly string Senha = Environment.GetEnvironmentVariable("FB_SENHA");
+
+		private static DadosConexao Beltaro(string padrao)
+		{
+			return new DadosConexao { TipoBD = "F", Host = "127.0.0.1", Database = Dados + "/teste_beltaro.fdb", Usuario = "SYSDBA", Senha = Senha, Padrao = padrao };
+		}
+
+		/// <summary>
+		/// Salva as duas conexões, abre a do BELTARO e deixa as tabelas só com as linhas dadas.
+		/// </summary>
+		private static void Prepara(params string[] insercoes)
+		{
+			File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Conexoes.xml"));
+			ControleBanco.gravaConexao(Beltaro("S"), -1);
+			ControleBanco.gravaConexaoMET(new DadosConexaoMET { TipoBD = "F", Host = "127.0.0.1", Database = Dados + "/teste_metadados.fdb", Usuario = "SYSDBA", Senha = Senha });
+			using (FbConnection conexao = new FbConnection("DataSource=127.0.0.1;Database=" + Dados + "/teste_beltaro.fdb;User=SYSDBA;Password=" + Senha))
+			{
+				conexao.Open();
+				List<string> comandos = new List<string> { "DELETE FROM MET_FUNCIONARIO", "DELETE FROM MET_COMISSAO", "DELETE FROM MET_CONTABILIZACAO",
+					"DELETE FROM MET_PAGAR", "DELETE FROM MET_FISCAIS", "DELETE FROM MET_INTEGRACAO" };
+				comandos.AddRange(insercoes);
+				foreach (string sql in comandos)
+					new FbCommand(sql, conexao).ExecuteNonQuery();
+			}
+			ControleBanco.abreConexao(ControleBanco.LeDadosConexaoPadrao());
+		}
+
+		[Fact]
+		public void ConexoesSalvasIdaEVolta()
+		{
+			File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Conexoes.xml"));
+			Assert.Equal("", ControleBanco.LeDadosConexaoPadrao().Host);
+			DadosConexao outra = Beltaro("N");
+			outra.Host = "outro";
+			Assert.True(ControleBanco.gravaConexao(outra, -1));
+			Assert.True(ControleBanco.gravaConexao(Beltaro("S"), -1));
+			List<DadosConexao> lista = ControleBanco.getConexoes();
+			Assert.Equal(2, lista.Count);
+			Assert.Equal("127.0.0.1", ControleBanco.LeDadosConexaoPadrao().Host);
+			outra.Padrao = "S";
+			Assert.True(ControleBanco.gravaConexao(outra, 0));
+			Assert.Equal("outro", ControleBanco.LeDadosConexaoPadrao().Host);
+			Assert.Equal("N", ControleBanco.getConexoes()[1].Padrao);
+			Conexoes ficam = new Conexoes();
+			ficam.Dados = new[] { new Dados { TipoBD = "F", Host = "fica", Padrao = "N" } };
+			Assert.True(ControleBanco.excluiConexao(ficam));
+			Assert.Equal("fica", Assert.Single(ControleBanco.getConexoes()).Host);
+			Assert.Equal("", ControleBanco.LeDadosConexaoPadrao().Host);
+		}
+
+		[Fact]
+		public void TipoDeBancoDesconhecidoNaoAbre()
+		{
+			DadosConexao dados = Beltaro("S");
+			dados.TipoBD = "X";
+			Assert.ThrowsAny<Exception>(() => ControleBanco.abreConexao(dados));
+			Assert.Null(ControleBanco.getFuncionarios());
+		}
+
+		[Fact]
+		public void FuncionarioLidoEExcluidoPeloCPF()
+		{
+			Prepara("INSERT INTO MET_FUNCIONARIO VALUES ('ANA', '111', 'erro 1')", "INSERT INTO MET_FUNCIONARIO VALUES ('BIA', '222', 'erro 2')");
+			List<MET_FUNCIONARIO> lista = ControleBanco.getFuncionarios();
+			Assert.Equal(2, lista.Count);
+			Assert.False(lista[0].SEL);
+			Assert.True(ControleBanco.excluiFuncionario("111"));
+			Assert.False(ControleBanco.excluiFuncionario("111"));
+			Assert.Equal("BIA", Assert.Single(ControleBanco.getFuncionarios()).NOME);
+		}
+
+		[Fact]
+		public void ComissaoLidaComDatasEExcluidaPelasChaves()
+		{
+			Prepara("INSERT INTO MET_COMISSAO VALUES ('111.111.111-11', '2026-12-10', 'erro', '11111111111', 'V1', 'C', '2026-12-01')",
+				"INSERT INTO MET_COMISSAO VALUES ('111.111.111-11', '2026-12-11', 'erro', '11111111111', 'V1', 'C', '2026-12-01')");
+			List<MET_COMISSAO> lista = ControleBanco.getComissoes();
+			Assert.Equal("10/12/2026", lista[0].DATAVENCIMENTO);
+			Assert.Equal("01/12/2026", lista[0].DATALANCAMENTO);
+			Assert.True(ControleBanco.excluiComissao(lista[0], "F"));
+			Assert.Equal("11/12/2026", Assert.Single(ControleBanco.getComissoes()).DATAVENCIMENTO);
+		}
+
+		[Fact]
+		public void ContabilizacaoExcluidaPelasChaves()
+		{
+			Prepara("INSERT INTO MET_CONTABILIZACAO VALUES ('001', 'CC1', '1.1', '2.1', 'I1', 'erro', '2026-11-30', '111', '222', 'F', 'J')",
+				"INSERT INTO MET_CONTABILIZACAO VALUES ('002', 'CC1', '1.1', '2.1', 'I1', 'erro', '2026-11-30', '111', '333', 'F', 'J')");
+			List<MET_CONTABILIZACAO> lista = ControleBanco.getContabilizacoes();
+			Assert.Equal(2, lista.Count);
+			Assert.True(ControleBanco.excluiContabilizacao(lista[1], "F"));
+			Assert.Equal("001", Assert.Single(ControleBanco.getContabilizacoes()).INSCRICAO);
+		}
+
+		[Fact]
+		public void PagarExcluidoPorInscricaoECodigo()
+		{
+			Prepara("INSERT INTO MET_PAGAR VALUES ('001', 'T1', 'NF', 'erro')", "INSERT INTO MET_PAGAR VALUES ('001', 'T2', 'NF', 'erro')");
+			List<MET_PAGAR> lista = ControleBanco.getPagar();
+			Assert.Equal(2, lista.Count);
+			Assert.True(ControleBanco.excluiPagar(lista[0]));
+			Assert.Equal("T2", Assert.Single(ControleBanco.getPagar()).CODIGOTITULO);
+		}
+
+		[Fact]
+		public void FiscalExcluidoPorDataOperacaoNumeroESerie()
+		{
+			Prepara("INSERT INTO MET_FISCAIS VALUES ('2026-12-05', 'E', '1001', '1', 'erro')", "INSERT INTO MET_FISCAIS VALUES ('2026-12-06', 'E', '1001', '1', 'erro')");
+			List<MET_FISCAIS> lista = ControleBanco.getFiscais();
+			Assert.Equal("05/12/2026", lista[0].DATAEMISSAONF);
+			Assert.True(ControleBanco.excluiFiscais(lista[0], "F"));
+			Assert.Equal("06/12/2026", Assert.Single(ControleBanco.getFiscais()).DATAEMISSAONF);
+		}
+
+		[Fact]
+		public void CNPJIncluidoComADataDeHojeEExcluido()
+		{
+			Prepara();
+			Assert.True(ControleBanco.incluiIntegracao(new MET_INTEGRACAO { CNPJ = "11.222.333/0001-81" }, "F"));
+			MET_INTEGRACAO salvo = Assert.Single(ControleBanco.getIntegracao());
+			Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), salvo.DATA);
+			Assert.True(ControleBanco.excluiIntegracao(salvo));
+			Assert.Empty(ControleBanco.getIntegracao());
+		}
+
+		[Fact]
+		public void ValidaCNPJ()
+		{
+			Assert.True(MainForm.ValidaCNPJ("11.222.333/0001-81"));
+			Assert.False(MainForm.ValidaCNPJ("11.222.333/0001-82"));
+			Assert.True(MainForm.ValidaCNPJ("191"));
+			Assert.False(MainForm.ValidaCNPJ("11.222.333/0001-8A"));
+		}
+
+		[Fact]
+		public void MainFormCarregaAsGradesDaConexaoSalva()
+		{
+			Prepara("INSERT INTO MET_FUNCIONARIO VALUES ('ANA', '111', 'erro')", "INSERT INTO MET_FUNCIONARIO VALUES ('BIA', '222', 'erro')",
+				"INSERT INTO MET_PAGAR VALUES ('001', 'T1', 'NF', 'erro')");
+			ControleBanco.fechaConexao();
+			using (MainForm tela = new MainForm())
+			{
+				Assert.Equal("Total de Registros: 2", Campo<Label>(tela, "lblTotalFuncionarios").Text);
+				Assert.Equal("Total de Registros: 1", Campo<Label>(tela, "lblTotalPagar").Text);
+				Assert.Equal("Total de Registros: 0", Campo<Label>(tela, "lblTotalFiscais").Text);
+				Assert.StartsWith("Conexão: Servidor: 127.0.0.1 - Banco de dados: ", Campo<Label>(tela, "lblCon1").Text);
+			}
+		}
+
+		private static T Campo<T>(object objeto, string nome)
+		{
+			return (T)objeto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(objeto);
+		}
+	}
+}

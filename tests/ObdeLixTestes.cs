@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -74,6 +75,7 @@ namespace Testes
 			DadosConexao dados = Beltaro("S");
 			dados.TipoBD = "X";
 			Assert.ThrowsAny<Exception>(() => ControleBanco.abreConexao(dados));
+			Conexao.Dados = dados;
 			Assert.Null(ControleBanco.getFuncionarios());
 		}
 
@@ -81,9 +83,14 @@ namespace Testes
 		public void FuncionarioLidoEExcluidoPeloCPF()
 		{
 			Prepara("INSERT INTO MET_FUNCIONARIO VALUES ('ANA', '111', 'erro 1')", "INSERT INTO MET_FUNCIONARIO VALUES ('BIA', '222', 'erro 2')");
+			ControleBanco.fechaConexao();
+			Conexao.Dados = ControleBanco.LeDadosConexaoPadrao();
 			List<MET_FUNCIONARIO> lista = ControleBanco.getFuncionarios();
 			Assert.Equal(2, lista.Count);
 			Assert.False(lista[0].SEL);
+			DataTable pdf = ControleBanco.montaMet_Funcionario(lista);
+			Assert.Equal("Mensagem de erro", pdf.Columns[2].ColumnName);
+			Assert.Equal("erro 2", pdf.Rows[1][2]);
 			Assert.True(ControleBanco.excluiFuncionario("111"));
 			Assert.False(ControleBanco.excluiFuncionario("111"));
 			Assert.Equal("BIA", Assert.Single(ControleBanco.getFuncionarios()).NOME);
@@ -164,7 +171,56 @@ namespace Testes
 				Assert.Equal("Total de Registros: 1", Campo<Label>(tela, "lblTotalPagar").Text);
 				Assert.Equal("Total de Registros: 0", Campo<Label>(tela, "lblTotalFiscais").Text);
 				Assert.StartsWith("Conexão: Servidor: 127.0.0.1 - Banco de dados: ", Campo<Label>(tela, "lblCon1").Text);
+
+				// Marcar uma linha (o clique chega como CellContentClick no Mono) e "Todos".
+				tela.Show();
+				DataGridView grade = Campo<DataGridView>(tela, "dgvFuncionarios");
+				grade.CurrentCell = grade.Rows[1].Cells[0];
+				typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new DataGridViewCellEventArgs(0, 1) });
+				Assert.Equal("Total de registros para excluir: 1", Campo<Label>(tela, "lblRegistrosAExcluir").Text);
+				Campo<CheckBox>(tela, "ckbFuncionarios").Checked = true;
+				Assert.Equal("Total de registros para excluir: 2", Campo<Label>(tela, "lblRegistrosAExcluir").Text);
+				Assert.True((bool)grade.Rows[0].Cells[0].Value);
 			}
+		}
+
+		[Fact]
+		public void IntegracaoEntregaAoPacoteOXMLDasConexoesSalvas()
+		{
+			Prepara();
+			string saida = AppDomain.CurrentDomain.BaseDirectory;
+			Directory.SetCurrentDirectory(saida);
+			File.Copy(Path.Combine(saida, "Pacotes", "metadados_pagar.dll"), @"C:\BeltaroDMSIntegrador\Pacotes\metadados_pagar.dll", true);
+			File.Delete("metadados.log");
+			using (MainForm tela = new MainForm())
+				Invoca(tela, "prcExecutaProcesso", "Pagar");
+			string log = File.ReadAllText("metadados.log");
+			Assert.StartsWith("metadados_pagar.Metadados_pagar: <Selecao>", log);
+			Assert.Contains("<DataBase>" + Dados + "/teste_beltaro.fdb</DataBase>", log);
+			Assert.Contains("<Valor>" + Dados + "/teste_metadados.fdb</Valor>", log);
+		}
+
+		[Fact]
+		public void CadastroDeConexoesMostraPadraoEEscondeSenha()
+		{
+			Prepara();
+			using (ps099cbd tela = new ps099cbd())
+			{
+				tela.Show();
+				DataGridView grade = Campo<DataGridView>(tela, "dgvConexoes");
+				Assert.Equal("Padrão", grade.Columns[5].HeaderText);
+				Assert.Equal("S", grade.Rows[0].Cells[5].Value);
+				Assert.False(grade.Columns[6].Visible);
+				grade.CurrentCell = grade.Rows[0].Cells[1];
+				Invoca(tela, "BtnSelecionarClick", null, EventArgs.Empty);
+				Assert.Equal(Senha, Conexao.Dados.Senha);
+				Assert.Equal("S", Conexao.Dados.Padrao);
+			}
+		}
+
+		private static void Invoca(object objeto, string metodo, params object[] argumentos)
+		{
+			objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objeto, argumentos);
 		}
 
 		private static T Campo<T>(object objeto, string nome)

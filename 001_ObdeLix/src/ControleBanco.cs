@@ -159,11 +159,15 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Comando na conexão BELTARO. O SQL marca os parâmetros como @NOME, na ordem dos valores;
-		/// o Oracle os quer como :NOME e o ODBC como ?.
+		/// Comando na conexão BELTARO, aberta com Conexao.Dados quando não há uma aberta (a tela de
+		/// parâmetros acabou de gravá-la). O SQL marca os parâmetros como @NOME, na ordem dos
+		/// valores; o Oracle os quer como :NOME e o ODBC como ?. Sem tipoBD, vale o da conexão.
 		/// </summary>
 		private static DbCommand comando(string sql, string tipoBD, params object[] valores)
 		{
+			if (m_Conexao == null)
+				abreConexao(Conexao.Dados);
+			tipoBD = tipoBD ?? m_TipoBD;
 			DbCommand cmd = m_Conexao.CreateCommand();
 			MatchCollection nomes = Regex.Matches(sql, @"@\w+");
 			if (tipoBD == "O")
@@ -201,7 +205,7 @@ namespace bancodados
 			try
 			{
 				List<T> lista = new List<T>();
-				using (DbCommand cmd = comando("SELECT * FROM " + tabela, m_TipoBD))
+				using (DbCommand cmd = comando("SELECT * FROM " + tabela, null))
 				using (DbDataReader leitor = cmd.ExecuteReader())
 					while (leitor.Read())
 					{
@@ -271,7 +275,7 @@ namespace bancodados
 
 		public static bool excluiFuncionario(string cpf)
 		{
-			return executa("DELETE FROM MET_FUNCIONARIO WHERE CPF = @CPF", m_TipoBD, cpf);
+			return executa("DELETE FROM MET_FUNCIONARIO WHERE CPF = @CPF", null, cpf);
 		}
 
 		public static bool excluiComissao(MET_COMISSAO m, string tipoBD)
@@ -291,7 +295,7 @@ namespace bancodados
 
 		public static bool excluiPagar(MET_PAGAR m)
 		{
-			return executa("DELETE FROM MET_PAGAR WHERE INSCRICAO = @INSCRICAO AND CODIGOTITULO = @CODIGOTITULO", m_TipoBD, m.INSCRICAO, m.CODIGOTITULO);
+			return executa("DELETE FROM MET_PAGAR WHERE INSCRICAO = @INSCRICAO AND CODIGOTITULO = @CODIGOTITULO", null, m.INSCRICAO, m.CODIGOTITULO);
 		}
 
 		public static bool excluiFiscais(MET_FISCAIS m, string tipoBD)
@@ -303,7 +307,7 @@ namespace bancodados
 
 		public static bool excluiIntegracao(MET_INTEGRACAO m)
 		{
-			return executa("DELETE FROM MET_INTEGRACAO WHERE CNPJ = @CNPJ", m_TipoBD, m.CNPJ);
+			return executa("DELETE FROM MET_INTEGRACAO WHERE CNPJ = @CNPJ", null, m.CNPJ);
 		}
 
 		public static bool incluiIntegracao(MET_INTEGRACAO m, string tipoBD)

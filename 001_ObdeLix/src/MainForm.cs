@@ -1158,7 +1158,8 @@ namespace ObdeLix
 		}
 		
 		/// <summary>
-		/// Fires when a checkbox cell becomes dirty. The counting method commits the edit before
+		/// Fires when a checkbox cell becomes dirty, and on a cell's content click, since Mono
+		/// raises no dirty state for checkbox clicks. The counting method commits the edit before
 		/// reading it.
 		/// </summary>
 		private void DgvFuncionariosCurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -2370,6 +2371,7 @@ namespace ObdeLix
 			this.dgvFuncionarios.Size = new System.Drawing.Size(687, 326);
 			this.dgvFuncionarios.TabIndex = 0;
 			this.dgvFuncionarios.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvFuncionariosCurrentCellDirtyStateChanged);
+			this.dgvFuncionarios.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvFuncionariosCurrentCellDirtyStateChanged);
 			// 
 			// Excluir
 			// 
@@ -2562,6 +2564,7 @@ namespace ObdeLix
 			this.dgvComissoes.Size = new System.Drawing.Size(687, 326);
 			this.dgvComissoes.TabIndex = 7;
 			this.dgvComissoes.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvComissoesCurrentCellDirtyStateChanged);
+			this.dgvComissoes.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvComissoesCurrentCellDirtyStateChanged);
 			// 
 			// dataGridViewCheckBoxColumn1
 			// 
@@ -2790,6 +2793,7 @@ namespace ObdeLix
 			this.dgvContabilizacoes.Size = new System.Drawing.Size(687, 326);
 			this.dgvContabilizacoes.TabIndex = 12;
 			this.dgvContabilizacoes.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvContabilizacaoCurrentCellDirtyStateChanged);
+			this.dgvContabilizacoes.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvContabilizacaoCurrentCellDirtyStateChanged);
 			// 
 			// tabContasPagar
 			// 
@@ -2939,6 +2943,7 @@ namespace ObdeLix
 			this.dgvPagar.Size = new System.Drawing.Size(687, 326);
 			this.dgvPagar.TabIndex = 17;
 			this.dgvPagar.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvPagarCurrentCellDirtyStateChanged);
+			this.dgvPagar.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvPagarCurrentCellDirtyStateChanged);
 			// 
 			// dataGridViewCheckBoxColumn3
 			// 
@@ -3135,6 +3140,7 @@ namespace ObdeLix
 			this.dgvFiscais.Size = new System.Drawing.Size(687, 326);
 			this.dgvFiscais.TabIndex = 17;
 			this.dgvFiscais.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvFiscaisCurrentCellDirtyStateChanged);
+			this.dgvFiscais.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvFiscaisCurrentCellDirtyStateChanged);
 			// 
 			// dataGridViewCheckBoxColumn4
 			// 
@@ -3365,6 +3371,7 @@ namespace ObdeLix
 			this.dgvIntegracao.Size = new System.Drawing.Size(687, 251);
 			this.dgvIntegracao.TabIndex = 22;
 			this.dgvIntegracao.CurrentCellDirtyStateChanged += new System.EventHandler(this.DgvIntegracaoCurrentCellDirtyStateChanged);
+			this.dgvIntegracao.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvIntegracaoCurrentCellDirtyStateChanged);
 			// 
 			// dataGridViewCheckBoxColumn5
 			// 

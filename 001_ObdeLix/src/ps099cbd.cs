@@ -34,6 +34,9 @@ namespace ObdeLix
 		public ps099cbd()
 		{
 			this.InitializeComponent();
+			// Mono rebuilds the bound Senha column when the grid's handle is created, losing the
+			// hidden state that montaDados sets, so the handle is created before binding.
+			IntPtr grade = this.dgvConexoes.Handle;
 			this.listDados = ControleBanco.getConexoes();
 			this.montaDados();
 		}
@@ -49,21 +52,21 @@ namespace ObdeLix
 			this.listDados = ControleBanco.getConexoes();
 			this.dgvConexoes.DataSource = this.listDados;
 			// The indexes assume the bound column order 0 Sel, 1 type, 2 server, 3 database, 4
-			// user, 5 hidden, 6 default. The handlers below read cells by these same positions,
-			// with cell 5 as Senha.
+			// user, 5 default, 6 hidden (Senha has no designer column, so it is bound last). The
+			// handlers below read cells by these same positions, with cell 6 as Senha.
 			this.dgvConexoes.Columns[0].Width = 30;
 			this.dgvConexoes.Columns[1].Width = 70;
 			this.dgvConexoes.Columns[2].Width = 80;
 			this.dgvConexoes.Columns[3].Width = 290;
 			this.dgvConexoes.Columns[4].Width = 80;
-			this.dgvConexoes.Columns[6].Width = 45;
+			this.dgvConexoes.Columns[5].Width = 45;
 			this.dgvConexoes.Columns[0].HeaderText = "Sel";
 			this.dgvConexoes.Columns[1].HeaderText = "Tipo";
 			this.dgvConexoes.Columns[2].HeaderText = "Servidor";
 			this.dgvConexoes.Columns[3].HeaderText = "Banco de Dados";
 			this.dgvConexoes.Columns[4].HeaderText = "Usuário";
-			this.dgvConexoes.Columns[6].HeaderText = "Padrão";
-			this.dgvConexoes.Columns[5].Visible = false;
+			this.dgvConexoes.Columns[5].HeaderText = "Padrão";
+			this.dgvConexoes.Columns[6].Visible = false;
 		}
 
 		private void BtnAlterarClick(object sender, EventArgs e)
@@ -75,8 +78,8 @@ namespace ObdeLix
 			this.DadosCad.Host = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[2].Value;
 			this.DadosCad.Database = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[3].Value;
 			this.DadosCad.Usuario = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[4].Value;
-			this.DadosCad.Senha = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[5].Value;
-			this.DadosCad.Padrao = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[6].Value;
+			this.DadosCad.Senha = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[6].Value;
+			this.DadosCad.Padrao = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[5].Value;
 			// DadosCad is passed by ref, so the dialog's result lands in it.
 			ps099par frmps099par = new ps099par("A", ref this.DadosCad, this.dgvConexoes.CurrentCell.RowIndex);
 			frmps099par.ShowDialog();
@@ -107,8 +110,8 @@ namespace ObdeLix
 			this.DadosCad.Host = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[2].Value;
 			this.DadosCad.Database = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[3].Value;
 			this.DadosCad.Usuario = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[4].Value;
-			this.DadosCad.Senha = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[5].Value;
-			this.DadosCad.Padrao = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[6].Value;
+			this.DadosCad.Senha = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[6].Value;
+			this.DadosCad.Padrao = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[5].Value;
 			// This only sets the active connection. Nothing is saved here.
 			Conexao.Dados = this.DadosCad;
 			this.Close();
@@ -154,8 +157,8 @@ namespace ObdeLix
 							usuarios.Dados[intTotalLinhasSelecionados].Host = (string)this.dgvConexoes.Rows[intLinha].Cells[2].Value;
 							usuarios.Dados[intTotalLinhasSelecionados].Database = (string)this.dgvConexoes.Rows[intLinha].Cells[3].Value;
 							usuarios.Dados[intTotalLinhasSelecionados].Usuario = (string)this.dgvConexoes.Rows[intLinha].Cells[4].Value;
-							usuarios.Dados[intTotalLinhasSelecionados].Senha = (string)this.dgvConexoes.Rows[intLinha].Cells[5].Value;
-							usuarios.Dados[intTotalLinhasSelecionados].Padrao = (string)this.dgvConexoes.Rows[intLinha].Cells[6].Value;
+							usuarios.Dados[intTotalLinhasSelecionados].Senha = (string)this.dgvConexoes.Rows[intLinha].Cells[6].Value;
+							usuarios.Dados[intTotalLinhasSelecionados].Padrao = (string)this.dgvConexoes.Rows[intLinha].Cells[5].Value;
 							intTotalLinhasSelecionados++;
 							intTotalusuariosexcluidos++;
 						}

@@ -1,4 +1,4 @@
-/* Tabelas intermediárias do banco BELTARO que o ObdeLix lista (Firebird). */
+/* Intermediate tables of the BELTARO database that ObdeLix lists (Firebird). */
 CREATE TABLE MET_FUNCIONARIO (
 	NOME VARCHAR(100),
 	CPF VARCHAR(20),

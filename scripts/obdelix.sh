@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
-# Sobe o Firebird com os bancos beltaro.fdb (do schema.sql) e metadados.fdb, compila e abre o
-# ObdeLix na tela de $DISPLAY (sem ela, num Xvfb em :99). Os pacotes de integração vão para a
-# pasta de saída com os nomes exatos que o MainForm carrega (no Linux, um nome de arquivo só).
+# Starts Firebird with the databases beltaro.fdb (from schema.sql) and metadados.fdb, builds and
+# opens ObdeLix on the $DISPLAY screen (without one, on an Xvfb at :99). The integration packages
+# go to the output folder under the exact names MainForm loads (on Linux, a single file name).
 set -e
 cd "$(dirname "$0")/.."
 . scripts/servicos.sh

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
-# Instala o que falta (Debian) e sobe em 127.0.0.1 o Firebird e o sshd que o ObdeLix e o
-# JalbeFen usam. Deixa em FB_SENHA a senha do SYSDBA e em FB_DADOS a pasta dos bancos.
-# Uso: . scripts/servicos.sh   (depois: criaBanco nome [schema])
+# Installs what is missing (Debian) and starts on 127.0.0.1 the Firebird and sshd that ObdeLix and
+# JalbeFen use. Leaves the SYSDBA password in FB_SENHA and the databases' folder in FB_DADOS.
+# Usage: . scripts/servicos.sh   (then: criaBanco name [schema])
 faltam=""
 for p in mono-devel xvfb xauth openssh-server firebird3.0-server; do
 	dpkg -s "$p" >/dev/null 2>&1 || faltam="$faltam $p"
@@ -17,14 +17,14 @@ FB_SENHA=$(. /etc/firebird/3.0/SYSDBA.password; echo "$ISC_PASSWORD")
 FB_DADOS=/var/lib/firebird/3.0/data
 export FB_SENHA FB_DADOS
 
-# Cria $FB_DADOS/$1.fdb, quando não existe, com as tabelas de $2.
+# Creates $FB_DADOS/$1.fdb, when it does not exist, with the tables of $2.
 criaBanco() {
 	[ -f "$FB_DADOS/$1.fdb" ] && return 0
 	echo "CREATE DATABASE '127.0.0.1:$FB_DADOS/$1.fdb';" | isql-fb -q -u SYSDBA -p "$FB_SENHA" || return 1
 	[ -z "$2" ] || isql-fb -q -u SYSDBA -p "$FB_SENHA" "127.0.0.1:$FB_DADOS/$1.fdb" -i "$2"
 }
 
-# SFTP: usuário jalbefen, senha jalbefen, em 127.0.0.1:2222.
+# SFTP: user jalbefen, password jalbefen, on 127.0.0.1:2222.
 id jalbefen >/dev/null 2>&1 || useradd -m jalbefen
 echo 'jalbefen:jalbefen' | chpasswd
 mkdir -p /run/sshd && ssh-keygen -A >/dev/null

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Instala o que falta, sobe o Firebird, o sshd e o Xvfb em 127.0.0.1, compila e roda os testes.
+# Installs what is missing, starts Firebird, sshd and Xvfb on 127.0.0.1, builds and runs the tests.
 set -e
 cd "$(dirname "$0")/.."
 . scripts/servicos.sh

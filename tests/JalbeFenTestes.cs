@@ -8,8 +8,8 @@ using Xunit;
 namespace Testes
 {
 	/// <summary>
-	/// JalbeFen pelo seu Program.Main contra o sshd que o comando de testes sobe em 127.0.0.1:2222;
-	/// a pasta remota "testes" do usuário jalbefen é, nesta máquina, /home/jalbefen/testes.
+	/// JalbeFen through its Program.Main against the sshd the test command starts on 127.0.0.1:2222;
+	/// the remote folder "testes" of user jalbefen is, on this machine, /home/jalbefen/testes.
 	/// </summary>
 	public class JalbeFenTestes
 	{

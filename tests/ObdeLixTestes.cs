@@ -13,8 +13,8 @@ using Xunit;
 namespace Testes
 {
 	/// <summary>
-	/// ObdeLix contra o Firebird que o comando de testes sobe: teste_beltaro.fdb, criado do
-	/// schema.sql, e teste_metadados.fdb, vazio, em FB_DADOS, com a senha do SYSDBA em FB_SENHA.
+	/// ObdeLix against the Firebird the test command starts: teste_beltaro.fdb, created from
+	/// schema.sql, and teste_metadados.fdb, empty, in FB_DADOS, with the SYSDBA password in FB_SENHA.
 	/// </summary>
 	public class ObdeLixTestes
 	{
@@ -27,7 +27,7 @@ namespace Testes
 		}
 
 		/// <summary>
-		/// Salva as duas conexões, abre a do BELTARO e deixa as tabelas só com as linhas dadas.
+		/// Saves both connections, opens the BELTARO one and leaves the tables with only the given rows.
 		/// </summary>
 		private static void Prepara(params string[] insercoes)
 		{
@@ -172,7 +172,7 @@ namespace Testes
 				Assert.Equal("Total de Registros: 0", Campo<Label>(tela, "lblTotalFiscais").Text);
 				Assert.StartsWith("Conexão: Servidor: 127.0.0.1 - Banco de dados: ", Campo<Label>(tela, "lblCon1").Text);
 
-				// Marcar uma linha (o clique chega como CellContentClick no Mono) e "Todos".
+				// Tick one row (under Mono the click arrives as CellContentClick) and "Todos".
 				tela.Show();
 				DataGridView grade = Campo<DataGridView>(tela, "dgvFuncionarios");
 				grade.CurrentCell = grade.Rows[1].Cells[0];

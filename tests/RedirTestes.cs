@@ -6,7 +6,7 @@ using Xunit;
 namespace Testes
 {
 	/// <summary>
-	/// Redir com os substitutos dos pacotes em Pacotes/ da pasta de saída dos testes.
+	/// Redir with the packages' stand-ins in Pacotes/ of the tests' output folder.
 	/// </summary>
 	public class RedirTestes
 	{

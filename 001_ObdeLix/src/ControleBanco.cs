@@ -17,8 +17,8 @@ using ObdeLix.Entidades;
 namespace bancodados
 {
 	/// <summary>
-	/// Guarda as conexões em XML ao lado do programa e mantém abertas a conexão com o banco
-	/// BELTARO, onde ficam as tabelas MET_*, e a com o METADADOS.
+	/// Keeps the connections as XML beside the program and holds open the connection to the
+	/// BELTARO database, where the MET_* tables are, and the one to METADADOS.
 	/// </summary>
 	public static class ControleBanco
 	{
@@ -42,7 +42,7 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Grava a lista inteira; quem exclui passa só as conexões que ficam.
+		/// Writes the whole list; a caller that deletes passes only the connections that remain.
 		/// </summary>
 		public static bool excluiConexao(Conexoes conexoes)
 		{
@@ -59,8 +59,8 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Inclui a conexão (linha -1) ou troca a da linha dada. Uma conexão padrão tira a marca das
-		/// outras.
+		/// Adds the connection (row -1) or replaces the one at the given row. A default connection
+		/// clears the mark on the others.
 		/// </summary>
 		public static bool gravaConexao(DadosConexao dados, int linha)
 		{
@@ -78,7 +78,7 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// A conexão marcada como padrão, ou uma com os campos em branco quando não há.
+		/// The connection marked as default, or one with blank fields when there is none.
 		/// </summary>
 		public static DadosConexao LeDadosConexaoPadrao()
 		{
@@ -111,8 +111,8 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Abre a conexão conforme o TipoBD: F Firebird, S SQL Server, O Oracle, I Informix (ODBC).
-		/// Lança a exceção quando não consegue.
+		/// Opens the connection by TipoBD: F Firebird, S SQL Server, O Oracle, I Informix (ODBC).
+		/// Throws the exception when it fails.
 		/// </summary>
 		private static DbConnection abre(string tipoBD, string host, string banco, string usuario, string senha)
 		{
@@ -159,9 +159,9 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Comando na conexão BELTARO, aberta com Conexao.Dados quando não há uma aberta (a tela de
-		/// parâmetros acabou de gravá-la). O SQL marca os parâmetros como @NOME, na ordem dos
-		/// valores; o Oracle os quer como :NOME e o ODBC como ?. Sem tipoBD, vale o da conexão.
+		/// Command on the BELTARO connection, opened from Conexao.Dados when none is open (the
+		/// parameter screen has just saved it). The SQL marks parameters as @NAME, in the order of
+		/// the values; Oracle wants them as :NAME and ODBC as ?. Without tipoBD, the connection's type holds.
 		/// </summary>
 		private static DbCommand comando(string sql, string tipoBD, params object[] valores)
 		{
@@ -186,7 +186,7 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// A data em texto dd/MM/yyyy, como a grade mostra, para o parâmetro.
+		/// The date as dd/MM/yyyy text, as the grid shows it, for the parameter.
 		/// </summary>
 		private static object data(string texto)
 		{
@@ -197,8 +197,8 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Lê a tabela inteira; cada coluna vai à propriedade de mesmo nome, as datas em texto
-		/// dd/MM/yyyy. Dá null quando não consegue.
+		/// Reads the whole table; each column goes to the property of the same name, dates as
+		/// dd/MM/yyyy text. Gives null when it fails.
 		/// </summary>
 		private static List<T> le<T>(string tabela) where T : new()
 		{
@@ -228,7 +228,7 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Executa o comando e diz se alguma linha foi gravada ou excluída.
+		/// Runs the command and tells whether any row was written or deleted.
 		/// </summary>
 		private static bool executa(string sql, string tipoBD, params object[] valores)
 		{
@@ -316,7 +316,7 @@ namespace bancodados
 		}
 
 		/// <summary>
-		/// Tabela das colunas que a grade mostra, para o PDF; colunas vêm em pares título, propriedade.
+		/// Table of the columns the grid shows, for the PDF; columns come in pairs title, property.
 		/// </summary>
 		private static DataTable monta<T>(List<T> lista, params string[] colunas)
 		{

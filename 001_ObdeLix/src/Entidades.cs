@@ -1,9 +1,9 @@
-// Linhas das tabelas MET_*, com as propriedades na ordem das colunas de cada grade, que o
-// MainForm lê por índice. SEL é a marca de seleção da grade.
+// Rows of the MET_* tables, with the properties in the order of each grid's columns, which
+// MainForm reads by index. SEL is the grid's selection mark.
 namespace ObdeLix.Entidades
 {
 	/// <summary>
-	/// Funcionário com erro na integração.
+	/// Employee with an integration error.
 	/// </summary>
 	public class MET_FUNCIONARIO
 	{
@@ -34,7 +34,7 @@ namespace ObdeLix.Entidades
 	}
 
 	/// <summary>
-	/// Comissão com erro na integração. As datas vêm como texto dd/MM/yyyy.
+	/// Commission with an integration error. Dates come as dd/MM/yyyy text.
 	/// </summary>
 	public class MET_COMISSAO
 	{
@@ -89,7 +89,7 @@ namespace ObdeLix.Entidades
 	}
 
 	/// <summary>
-	/// Contabilização com erro na integração.
+	/// Accounting entry with an integration error.
 	/// </summary>
 	public class MET_CONTABILIZACAO
 	{
@@ -168,7 +168,7 @@ namespace ObdeLix.Entidades
 	}
 
 	/// <summary>
-	/// Título a pagar com erro na integração.
+	/// Payable bill with an integration error.
 	/// </summary>
 	public class MET_PAGAR
 	{
@@ -205,7 +205,7 @@ namespace ObdeLix.Entidades
 	}
 
 	/// <summary>
-	/// Nota fiscal com erro na integração.
+	/// Invoice with an integration error.
 	/// </summary>
 	public class MET_FISCAIS
 	{
@@ -248,7 +248,7 @@ namespace ObdeLix.Entidades
 	}
 
 	/// <summary>
-	/// CNPJ que fica fora de toda integração, com a data em que foi incluído.
+	/// CNPJ kept out of every integration, with the date it was added.
 	/// </summary>
 	public class MET_INTEGRACAO
 	{

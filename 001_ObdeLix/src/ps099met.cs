@@ -3,8 +3,8 @@ using bancodados;
 namespace ObdeLix
 {
 	/// <summary>
-	/// Edita a conexão METADADOS com a tela do ps099par, sem o campo Padrão. Ao gravar, salva o
-	/// arquivo e passa o objeto recebido a ConexaoMET.Dados.
+	/// Edits the METADADOS connection with the ps099par screen, without the Padrão field. On saving,
+	/// writes the file and hands the object received to ConexaoMET.Dados.
 	/// </summary>
 	public class ps099met : ps099par
 	{

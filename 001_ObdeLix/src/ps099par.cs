@@ -6,9 +6,9 @@ using bancodados;
 namespace ObdeLix
 {
 	/// <summary>
-	/// Edita uma conexão BELTARO. Modo "C" inclui, "A" troca a da linha dada e "V" edita a conexão
-	/// padrão salva. Ao gravar, preenche o objeto recebido e salva pelo ControleBanco; ao cancelar,
-	/// nada é salvo.
+	/// Edits a BELTARO connection. Mode "C" adds, "A" replaces the one at the given row and "V" edits
+	/// the saved default connection. On saving, fills the object received and saves through
+	/// ControleBanco; on cancelling, nothing is saved.
 	/// </summary>
 	public class ps099par : Form
 	{

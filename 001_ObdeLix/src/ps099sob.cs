@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ObdeLix
 {
 	/// <summary>
-	/// Nome e versão do programa.
+	/// Name and version of the program.
 	/// </summary>
 	public class ps099sob : Form
 	{

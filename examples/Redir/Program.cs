@@ -1,5 +1,5 @@
-// Faz a parte do hospedeiro COM: cria o Redir e chama o que ele oferece, da pasta de saída, com
-// os pacotes em Pacotes/.
+// Does the COM host's part: creates the Redir and calls what it offers, from the output folder,
+// with the packages in Pacotes/.
 using System;
 using System.IO;
 using Beltaro.LDIRedir;

@@ -1,5 +1,5 @@
-// Substituto de Tamir.SharpSsh, que nenhum registro serve: só os membros que o SFTPCliente
-// chama, com o trabalho repassado ao SSH.NET.
+// Stand-in for Tamir.SharpSsh, which no registry serves: only the members SFTPCliente
+// calls, with the work handed on to SSH.NET.
 using System.Collections;
 using System.IO;
 using Renci.SshNet;
@@ -45,8 +45,8 @@ namespace Tamir.SharpSsh
 		}
 
 		/// <summary>
-		/// Uma entrada por arquivo: o nome, '|', e os atributos separados por espaço, como no
-		/// "ls -l": permissões, dono, grupo e tamanho.
+		/// One entry per file: the name, '|', and the attributes separated by spaces, as in
+		/// "ls -l": permissions, owner, group and size.
 		/// </summary>
 		public ArrayList GetFileList(string remote)
 		{

@@ -1,6 +1,6 @@
-// Substituto dos pacotes de integração metadados_*.dll, produtos à parte que leem o METADADOS e
-// preenchem uma tabela intermediária do banco BELTARO. Não integra nada: só registra, em
-// metadados.log na pasta corrente, o que recebeu.
+// Stand-in for the integration packages metadados_*.dll, separate products that read METADADOS
+// and fill an intermediate table of the BELTARO database. It integrates nothing: it only logs,
+// in metadados.log in the current folder, what it received.
 using System.IO;
 using Beltaro.LDIRedir;
 
@@ -9,7 +9,7 @@ namespace metadados
 	public class Pacote : IDLLIntegrador
 	{
 		/// <summary>
-		/// Os campos que o pacote lê do XML de conexão.
+		/// The fields the package reads from the connection XML.
 		/// </summary>
 		public string Config()
 		{

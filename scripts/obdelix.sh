@@ -14,7 +14,7 @@ for p in funcionario comissao contabilizacao pagar fiscais; do
 	cp stubs/metadados/bin/Debug/net48/metadados.dll "$saida/C:\\BeltaroDMSIntegrador\\Pacotes\\metadados_$p.dll"
 done
 if [ -z "$DISPLAY" ]; then
-	pgrep -x Xvfb >/dev/null || { Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 </dev/null & sleep 2; }
+	pgrep -r R,S,D -x Xvfb >/dev/null || { rm -f /tmp/.X99-lock; Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 </dev/null & sleep 2; }
 	export DISPLAY=:99
 fi
 echo "Conexões Firebird: servidor 127.0.0.1, bancos $FB_DADOS/beltaro.fdb e $FB_DADOS/metadados.fdb, usuário SYSDBA, senha $FB_SENHA"

@@ -11,8 +11,12 @@ if [ -n "$faltam" ]; then
 fi
 
 mkdir -p /run/firebird3.0 && chown firebird:firebird /run/firebird3.0
-pgrep -x fbguard >/dev/null || su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever" >/dev/null 2>&1 </dev/null
-for i in $(seq 30); do (echo >/dev/tcp/127.0.0.1/3050) 2>/dev/null && break; sleep 1; done
+# Waits out a guardian of an earlier run that is still stopping; a zombie one does not count (-r R,S,D).
+for i in $(seq 30); do
+	(echo >/dev/tcp/127.0.0.1/3050) 2>/dev/null && break
+	pgrep -r R,S,D -x fbguard >/dev/null || su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever" >/dev/null 2>&1 </dev/null
+	sleep 1
+done
 FB_SENHA=$(. /etc/firebird/3.0/SYSDBA.password; echo "$ISC_PASSWORD")
 FB_DADOS=/var/lib/firebird/3.0/data
 export FB_SENHA FB_DADOS

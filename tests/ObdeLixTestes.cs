@@ -163,7 +163,8 @@ namespace Testes
 		public void MainFormCarregaAsGradesDaConexaoSalva()
 		{
 			Prepara("INSERT INTO MET_FUNCIONARIO VALUES ('ANA', '111', 'erro')", "INSERT INTO MET_FUNCIONARIO VALUES ('BIA', '222', 'erro')",
-				"INSERT INTO MET_PAGAR VALUES ('001', 'T1', 'NF', 'erro')");
+				"INSERT INTO MET_PAGAR VALUES ('001', 'T1', 'NF', 'erro')",
+				"INSERT INTO MET_CONTABILIZACAO VALUES ('001', 'CC1', '1.1', '2.1', 'I1', 'erro', '2026-11-30', '111', '222', 'F', 'J')");
 			ControleBanco.fechaConexao();
 			using (MainForm tela = new MainForm())
 			{
@@ -171,6 +172,9 @@ namespace Testes
 				Assert.Equal("Total de Registros: 1", Campo<Label>(tela, "lblTotalPagar").Text);
 				Assert.Equal("Total de Registros: 0", Campo<Label>(tela, "lblTotalFiscais").Text);
 				Assert.StartsWith("Conexão: Servidor: 127.0.0.1 - Banco de dados: ", Campo<Label>(tela, "lblCon1").Text);
+				DataGridView contabilizacoes = Campo<DataGridView>(tela, "dgvContabilizacoes");
+				Assert.Equal("CGC/CPF Débito", contabilizacoes.Columns[8].HeaderText);
+				Assert.Equal("111", contabilizacoes.Rows[0].Cells[8].Value);
 
 				// Tick one row (under Mono the click arrives as CellContentClick) and "Todos".
 				tela.Show();

@@ -381,8 +381,8 @@ namespace ObdeLix
 				dgvContabilizacoes.Columns[5].HeaderText = "Item";
 				dgvContabilizacoes.Columns[6].HeaderText = "Mensagem de erro";
 				dgvContabilizacoes.Columns[7].HeaderText = "Lançamento";
-				dgvContabilizacoes.Columns[8].HeaderText = "CGC/CPF Crédito";
-				dgvContabilizacoes.Columns[9].HeaderText = "CGC/CPF Débito";
+				dgvContabilizacoes.Columns[8].HeaderText = "CGC/CPF Débito";
+				dgvContabilizacoes.Columns[9].HeaderText = "CGC/CPF Crédito";
 				
 				lblTotRegContabilizacoes.Text = "Total de Registros: " + dgvContabilizacoes.Rows.Count;
 			}
@@ -3478,7 +3478,7 @@ namespace ObdeLix
 			this.CGCCPFCREDITO.DataPropertyName = "CGCCPFDEBITO";
 			dataGridViewCellStyle19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.CGCCPFCREDITO.DefaultCellStyle = dataGridViewCellStyle19;
-			this.CGCCPFCREDITO.HeaderText = "CGC/CPF Crédito";
+			this.CGCCPFCREDITO.HeaderText = "CGC/CPF Débito";
 			this.CGCCPFCREDITO.Name = "CGCCPFCREDITO";
 			this.CGCCPFCREDITO.ReadOnly = true;
 			// 
@@ -3487,7 +3487,7 @@ namespace ObdeLix
 			this.CGCCPFDEBITO.DataPropertyName = "CGCCPFCREDITO";
 			dataGridViewCellStyle20.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.CGCCPFDEBITO.DefaultCellStyle = dataGridViewCellStyle20;
-			this.CGCCPFDEBITO.HeaderText = "CGC/CPF Débito";
+			this.CGCCPFDEBITO.HeaderText = "CGC/CPF Crédito";
 			this.CGCCPFDEBITO.Name = "CGCCPFDEBITO";
 			this.CGCCPFDEBITO.ReadOnly = true;
 			// 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using bancodados;
@@ -164,7 +165,8 @@ namespace Testes
 		{
 			Prepara("INSERT INTO MET_FUNCIONARIO VALUES ('ANA', '111', 'erro')", "INSERT INTO MET_FUNCIONARIO VALUES ('BIA', '222', 'erro')",
 				"INSERT INTO MET_PAGAR VALUES ('001', 'T1', 'NF', 'erro')",
-				"INSERT INTO MET_CONTABILIZACAO VALUES ('001', 'CC1', '1.1', '2.1', 'I1', 'erro', '2026-11-30', '111', '222', 'F', 'J')");
+				"INSERT INTO MET_CONTABILIZACAO VALUES ('001', 'CC1', '1.1', '2.1', 'I1', 'erro', '2026-11-30', '111', '222', 'F', 'J')",
+				"INSERT INTO MET_INTEGRACAO VALUES ('11.222.333/0001-81', '2026-12-01')", "INSERT INTO MET_INTEGRACAO VALUES ('11.444.777/0001-61', '2026-12-01')");
 			ControleBanco.fechaConexao();
 			using (MainForm tela = new MainForm())
 			{
@@ -185,6 +187,14 @@ namespace Testes
 				Campo<CheckBox>(tela, "ckbFuncionarios").Checked = true;
 				Assert.Equal("Total de registros para excluir: 2", Campo<Label>(tela, "lblRegistrosAExcluir").Text);
 				Assert.True((bool)grade.Rows[0].Cells[0].Value);
+
+				// In Integração, unticking one row after "Todos" keeps the other ticked.
+				DataGridView integracao = Campo<DataGridView>(tela, "dgvIntegracao");
+				Campo<CheckBox>(tela, "ckbIntegracao").Checked = true;
+				integracao.CurrentCell = integracao.Rows[1].Cells[0];
+				typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(integracao, new object[] { new DataGridViewCellEventArgs(0, 1) });
+				Assert.Equal("Total de registros para excluir: 1", Campo<Label>(tela, "lblExcluirIntegracao").Text);
+				Assert.True((bool)integracao.Rows[0].Cells[0].Value);
 			}
 		}
 
@@ -219,6 +229,63 @@ namespace Testes
 				Invoca(tela, "BtnSelecionarClick", null, EventArgs.Empty);
 				Assert.Equal(Senha, Conexao.Dados.Senha);
 				Assert.Equal("S", Conexao.Dados.Padrao);
+			}
+		}
+
+		[Fact]
+		public void CadastroDeConexoesAlteraEExcluiComSenhaEPadrao()
+		{
+			// With no connection saved, Alterar and Selecionar do nothing.
+			File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Conexoes.xml"));
+			using (ps099cbd vazia = new ps099cbd())
+			{
+				Invoca(vazia, "BtnAlterarClick", null, EventArgs.Empty);
+				Invoca(vazia, "BtnSelecionarClick", null, EventArgs.Empty);
+			}
+			Prepara();
+			DadosConexao outra = Beltaro("N");
+			outra.Host = "outro";
+			ControleBanco.gravaConexao(outra, -1);
+			using (ps099cbd tela = new ps099cbd())
+			{
+				tela.Show();
+				DataGridView grade = Campo<DataGridView>(tela, "dgvConexoes");
+				grade.CurrentCell = grade.Rows[0].Cells[1];
+				string senha = null;
+				bool padrao = false;
+				Dialogos(tela, dialogo =>
+				{
+					senha = Campo<TextBox>(dialogo, "txtSenha").Text;
+					padrao = Campo<CheckBox>(dialogo, "ckbPadrao").Checked;
+					dialogo.DialogResult = DialogResult.Cancel;
+				}, () => Invoca(tela, "BtnAlterarClick", null, EventArgs.Empty));
+				Assert.Equal(Senha, senha);
+				Assert.True(padrao);
+
+				// Deleting the second row saves the first one as it was.
+				grade.Rows[1].Cells[0].Value = true;
+				Dialogos(tela, dialogo => dialogo.DialogResult = DialogResult.Yes, () => Invoca(tela, "BtnExcluirClick", null, EventArgs.Empty));
+				DadosConexao fica = Assert.Single(ControleBanco.getConexoes());
+				Assert.Equal(Senha, fica.Senha);
+				Assert.Equal("S", fica.Padrao);
+			}
+		}
+
+		/// <summary>
+		/// Runs the action, handing each dialog it opens over the screen to the answer, which closes it.
+		/// </summary>
+		private static void Dialogos(Form tela, Action<Form> resposta, Action acao)
+		{
+			using (Timer relogio = new Timer { Interval = 200 })
+			{
+				relogio.Tick += (s, e) =>
+				{
+					foreach (Form dialogo in new List<Form>(Application.OpenForms.Cast<Form>()))
+						if (dialogo != tela && dialogo.Modal)
+							resposta(dialogo);
+				};
+				relogio.Start();
+				acao();
 			}
 		}
 

@@ -735,13 +735,16 @@ namespace ObdeLix
 			{
 				if (contador == linhas)
 				{
-					// Unlike the other grids, the handler stays attached here. When the state
-					// changes, setting Checked re-marks every row to match.
+					// As in the other grids, the handler is detached so the rows keep their ticks.
+					ckbIntegracao.CheckedChanged -= new EventHandler(CkbIntegracaoCheckedChanged);
 					ckbIntegracao.Checked = true;
+					ckbIntegracao.CheckedChanged += new EventHandler(CkbIntegracaoCheckedChanged);
 				}
 				else
 				{
+					ckbIntegracao.CheckedChanged -= new EventHandler(CkbIntegracaoCheckedChanged);
 					ckbIntegracao.Checked = false;
+					ckbIntegracao.CheckedChanged += new EventHandler(CkbIntegracaoCheckedChanged);
 				}
 			}
 		}
@@ -971,6 +974,7 @@ namespace ObdeLix
 						bSel = (bool)dgvContabilizacoes.Rows[i].Cells[0].Value;
 						// Index-based reads depend on the designer column order. Reordering the
 						// columns changes which field gets which value.
+						mC.INSCRICAO = (string)dgvContabilizacoes.Rows[i].Cells[1].Value;
 						mC.CENTROCUSTO = (string)dgvContabilizacoes.Rows[i].Cells[2].Value;
 						mC.CONTADEBITO = (string)dgvContabilizacoes.Rows[i].Cells[3].Value;
 						mC.CONTACREDITO = (string)dgvContabilizacoes.Rows[i].Cells[4].Value;

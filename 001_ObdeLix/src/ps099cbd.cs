@@ -71,9 +71,10 @@ namespace ObdeLix
 
 		private void BtnAlterarClick(object sender, EventArgs e)
 		{
+			// With an empty grid there is no current cell and nothing to edit.
+			if (this.dgvConexoes.CurrentCell == null)
+				return;
 			this.DadosCad = new DadosConexao();
-			// This needs a current cell. With an empty grid, CurrentCell is null and this line
-			// throws.
 			this.DadosCad.TipoBD = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[1].Value;
 			this.DadosCad.Host = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[2].Value;
 			this.DadosCad.Database = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[3].Value;
@@ -105,6 +106,8 @@ namespace ObdeLix
 
 		private void BtnSelecionarClick(object sender, EventArgs e)
 		{
+			if (this.dgvConexoes.CurrentCell == null)
+				return;
 			this.DadosCad = new DadosConexao();
 			this.DadosCad.TipoBD = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[1].Value;
 			this.DadosCad.Host = (string)this.dgvConexoes.Rows[this.dgvConexoes.CurrentCell.RowIndex].Cells[2].Value;
@@ -172,6 +175,8 @@ namespace ObdeLix
 					}
 					else
 					{
+						// Nothing was saved, so nothing was deleted.
+						intTotalusuariosexcluidos = 0;
 						bolRetorno = true;
 					}
 					// The grid reloads before either message, whatever the result.

@@ -66,34 +66,39 @@ namespace Beltaro.LDIRedir
 			}
 
 			string s = "";
-			string[] f = Directory.GetFiles("Pacotes");
-			sw.WriteLine(f.Length);
-
-			foreach (string a in f)
+			try
 			{
-				sw.WriteLine(a);
-				if (!a.ToLower().EndsWith(".dll"))
-					continue;
+				string[] f = Directory.GetFiles("Pacotes");
+				sw.WriteLine(f.Length);
 
-				try
+				foreach (string a in f)
 				{
-					// Only files that load and expose the expected class are listed. Failures are
-					// skipped without being logged here.
-					CarregaDll(a);
-					string b = Path.GetFileName(a);
-					sw.WriteLine("adiciona: " + b);
-					// The list is pipe-terminated, as in "a.dll|b.dll|". It is empty when nothing
-					// loads.
-					s += b + "|";
-				}
-				catch(Exception e)
-				{
-					Console.Error.WriteLine(e.ToString());
+					sw.WriteLine(a);
+					if (!a.ToLower().EndsWith(".dll"))
+						continue;
+
+					try
+					{
+						// Only files that load and expose the expected class are listed. Failures are
+						// skipped without being logged here.
+						CarregaDll(a);
+						string b = Path.GetFileName(a);
+						sw.WriteLine("adiciona: " + b);
+						// The list is pipe-terminated, as in "a.dll|b.dll|". It is empty when nothing
+						// loads.
+						s += b + "|";
+					}
+					catch(Exception e)
+					{
+						Console.Error.WriteLine(e.ToString());
+					}
 				}
 			}
-
-			if (sw != null)
-				sw.Close();
+			finally
+			{
+				if (sw != null)
+					sw.Close();
+			}
 			return s;
 		}
 

@@ -55,6 +55,8 @@ namespace JalbeFen
             }
             catch (Exception e)
             {
+                // The session opened above is released on the error path too.
+                sftp.Close();
 
                 // Opening the log this way overwrites it, so only the latest failure is kept. An
                 // error while writing the log itself propagates to the caller.
@@ -82,6 +84,7 @@ namespace JalbeFen
             }
             catch (Exception e)
             {
+                sftp.Close();
                 StreamWriter arqErrorLog = new StreamWriter(pArquivoErrorLog);
                 arqErrorLog.WriteLine("Ocorreu erro no Upload: '{0}'", e);
                 arqErrorLog.Close();
@@ -102,6 +105,7 @@ namespace JalbeFen
             }
             catch (Exception e)
             {
+                sftp.Close();
                 StreamWriter arqErrorLog = new StreamWriter(pArquivoErrorLog);
                 arqErrorLog.WriteLine("Ocorreu erro ao Excluir Arquivo: '{0}'", e);
                 arqErrorLog.Close();
@@ -112,7 +116,7 @@ namespace JalbeFen
         public int ListaArquivos(string pDestino, string pOrigem, string pArquivoErrorLog)
         {
             Sftp sftp = new Sftp(Servidor, Usuario, Senha);
-            StreamWriter arqSaida;
+            StreamWriter arqSaida = null;
             try
             {
                 sftp.Connect(Porta);
@@ -137,6 +141,9 @@ namespace JalbeFen
             }
             catch (Exception e)
             {
+                sftp.Close();
+                if (arqSaida != null)
+                    arqSaida.Close();
                 StreamWriter arqErrorLog = new StreamWriter(pArquivoErrorLog);
                 arqErrorLog.WriteLine("Ocorreu erro no Upload: '{0}'", e);
                 arqErrorLog.Close();

@@ -66,9 +66,13 @@ namespace Tamir.SharpSsh
 			return lista;
 		}
 
+		/// <summary>
+		/// Also called on the error paths, where Connect may have failed before a client existed.
+		/// </summary>
 		public void Close()
 		{
-			this.m_Cliente.Disconnect();
+			if (this.m_Cliente != null)
+				this.m_Cliente.Disconnect();
 		}
 	}
 }

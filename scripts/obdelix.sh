@@ -5,10 +5,10 @@
 set -e
 cd "$(dirname "$0")/.."
 . scripts/servicos.sh
-criaBanco beltaro 001_ObdeLix/schema.sql
+criaBanco beltaro ObdeLix/schema.sql
 criaBanco metadados
 dotnet build BeltaroDMSIntegrador.slnx
-saida=001_ObdeLix/bin/Debug/net48
+saida=ObdeLix/bin/Debug/net48
 cp stubs/metadados/bin/Debug/net48/Beltaro.LDIRedir.dll "$saida"
 for p in funcionario comissao contabilizacao pagar fiscais; do
 	cp stubs/metadados/bin/Debug/net48/metadados.dll "$saida/C:\\BeltaroDMSIntegrador\\Pacotes\\metadados_$p.dll"

@@ -15,9 +15,9 @@ namespace ObdeLix
 		private DadosConexao DadosCad;
 		private DataGridViewTextBoxColumn Padrao;
 		private DataGridViewTextBoxColumn Usuario;
-		private DataGridViewTextBoxColumn MSGERRO;
-		private DataGridViewTextBoxColumn CPF;
-		private DataGridViewTextBoxColumn Nome;
+		private DataGridViewTextBoxColumn Database;
+		private DataGridViewTextBoxColumn Host;
+		private DataGridViewTextBoxColumn TipoBD;
 		private DataGridViewCheckBoxColumn Excluir;
 		private DataGridView dgvConexoes;
 		private Button btnIncluir;
@@ -221,9 +221,9 @@ namespace ObdeLix
 			this.btnIncluir = new Button();
 			this.dgvConexoes = new DataGridView();
 			this.Excluir = new DataGridViewCheckBoxColumn();
-			this.Nome = new DataGridViewTextBoxColumn();
-			this.CPF = new DataGridViewTextBoxColumn();
-			this.MSGERRO = new DataGridViewTextBoxColumn();
+			this.TipoBD = new DataGridViewTextBoxColumn();
+			this.Host = new DataGridViewTextBoxColumn();
+			this.Database = new DataGridViewTextBoxColumn();
 			this.Usuario = new DataGridViewTextBoxColumn();
 			this.Padrao = new DataGridViewTextBoxColumn();
 			this.panel1.SuspendLayout();
@@ -305,9 +305,9 @@ namespace ObdeLix
 			this.dgvConexoes.Columns.AddRange(new DataGridViewColumn[]
 			{
 				this.Excluir,
-				this.Nome,
-				this.CPF,
-				this.MSGERRO,
+				this.TipoBD,
+				this.Host,
+				this.Database,
 				this.Usuario,
 				this.Padrao
 			});
@@ -326,23 +326,23 @@ namespace ObdeLix
 			this.Excluir.Width = 30;
 
 			dataGridViewCellStyle.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.Nome.DataPropertyName = "TIPOBD";
-			this.Nome.DefaultCellStyle = dataGridViewCellStyle;
-			this.Nome.HeaderText = "Tipo";
-			this.Nome.Name = "Nome";
-			this.Nome.Width = 70;
+			this.TipoBD.DataPropertyName = "TIPOBD";
+			this.TipoBD.DefaultCellStyle = dataGridViewCellStyle;
+			this.TipoBD.HeaderText = "Tipo";
+			this.TipoBD.Name = "TipoBD";
+			this.TipoBD.Width = 70;
 			dataGridViewCellStyle2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.CPF.DataPropertyName = "Host";
-			this.CPF.DefaultCellStyle = dataGridViewCellStyle2;
-			this.CPF.HeaderText = "Servidor";
-			this.CPF.Name = "CPF";
-			this.CPF.Width = 80;
+			this.Host.DataPropertyName = "Host";
+			this.Host.DefaultCellStyle = dataGridViewCellStyle2;
+			this.Host.HeaderText = "Servidor";
+			this.Host.Name = "Host";
+			this.Host.Width = 80;
 			dataGridViewCellStyle3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.MSGERRO.DataPropertyName = "DATABASE";
-			this.MSGERRO.DefaultCellStyle = dataGridViewCellStyle3;
-			this.MSGERRO.HeaderText = "Banco de Dados";
-			this.MSGERRO.Name = "MSGERRO";
-			this.MSGERRO.Width = 290;
+			this.Database.DataPropertyName = "DATABASE";
+			this.Database.DefaultCellStyle = dataGridViewCellStyle3;
+			this.Database.HeaderText = "Banco de Dados";
+			this.Database.Name = "Database";
+			this.Database.Width = 290;
 			this.Usuario.DataPropertyName = "USUARIO";
 			this.Usuario.HeaderText = "Usuário";
 			this.Usuario.Name = "Usuario";

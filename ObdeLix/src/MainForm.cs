@@ -576,8 +576,7 @@ namespace ObdeLix
 		private void TotaldeRegistrosComissoes()
 		{
 			bool val = true;
-			int linhas = 0;
-			linhas = dgvComissoes.Rows.Count;
+			int linhas = dgvComissoes.Rows.Count;
 			int contador = 0;
 			
 			dgvComissoes.ClearSelection();
@@ -611,8 +610,7 @@ namespace ObdeLix
 		private void TotaldeRegistrosContabilizacoes()
 		{
 			bool val = true;
-			int linhas = 0;
-			linhas = dgvContabilizacoes.Rows.Count;
+			int linhas = dgvContabilizacoes.Rows.Count;
 			int contador = 0;
 			
 			dgvContabilizacoes.ClearSelection();
@@ -646,8 +644,7 @@ namespace ObdeLix
 		private void TotaldeRegistrosPagar()
 		{
 			bool val = true;
-			int linhas = 0;
-			linhas = dgvPagar.Rows.Count;
+			int linhas = dgvPagar.Rows.Count;
 			int contador = 0;
 			
 			dgvPagar.ClearSelection();
@@ -681,8 +678,7 @@ namespace ObdeLix
 		private void TotaldeRegistrosFiscais()
 		{
 			bool val = true;
-			int linhas = 0;
-			linhas = dgvFiscais.Rows.Count;
+			int linhas = dgvFiscais.Rows.Count;
 			int contador = 0;
 			
 			dgvFiscais.ClearSelection();
@@ -716,8 +712,7 @@ namespace ObdeLix
 		private void TotaldeRegistrosIntegracao()
 		{
 			bool val = true;
-			int linhas = 0;
-			linhas = dgvIntegracao.Rows.Count;
+			int linhas = dgvIntegracao.Rows.Count;
 			int contador = 0;
 			
 			dgvIntegracao.ClearSelection();
@@ -765,8 +760,7 @@ namespace ObdeLix
 
 		private void marcarDesmarcarTodasComissoes()
 		{
-			int linhas = 0;
-			linhas = dgvComissoes.Rows.Count;
+			int linhas = dgvComissoes.Rows.Count;
 
 			for (int i = 0; i < linhas; i++)
 			{
@@ -780,8 +774,7 @@ namespace ObdeLix
 
 		private void marcarDesmarcarTodasContabilizacoes()
 		{
-			int linhas = 0;
-			linhas = dgvContabilizacoes.Rows.Count;
+			int linhas = dgvContabilizacoes.Rows.Count;
 
 			for (int i = 0; i < linhas; i++)
 			{
@@ -795,8 +788,7 @@ namespace ObdeLix
 		
 		private void marcarDesmarcarTodasPagar()
 		{
-			int linhas = 0;
-			linhas = dgvPagar.Rows.Count;
+			int linhas = dgvPagar.Rows.Count;
 
 			for (int i = 0; i < linhas; i++)
 			{
@@ -810,8 +802,7 @@ namespace ObdeLix
 		
 		private void marcarDesmarcarTodasFiscais()
 		{
-			int linhas = 0;
-			linhas = dgvFiscais.Rows.Count;
+			int linhas = dgvFiscais.Rows.Count;
 
 			for (int i = 0; i < linhas; i++)
 			{
@@ -825,8 +816,7 @@ namespace ObdeLix
 		
 		private void marcarDesmarcarTodasIntegracao()
 		{
-			int linhas = 0;
-			linhas = dgvIntegracao.Rows.Count;
+			int linhas = dgvIntegracao.Rows.Count;
 
 			for (int i = 0; i < linhas; i++)
 			{
@@ -904,10 +894,9 @@ namespace ObdeLix
 			// deletion call.
 			MET_COMISSAO mC = new MET_COMISSAO();
 
-			bool bSel = false; ;
+			bool bSel = false;
 			string sMsgErro = "Erro ao excluir os seguintes registros:";
-			int linhas = 0;
-			linhas = dgvComissoes.Rows.Count;
+			int linhas = dgvComissoes.Rows.Count;
 			int excluidos = 0;
 			bool erros = false;
 			
@@ -956,10 +945,9 @@ namespace ObdeLix
 		{
 			MET_CONTABILIZACAO mC = new MET_CONTABILIZACAO();
 
-			bool bSel = false; ;
+			bool bSel = false;
 			string sMsgErro = "Erro ao excluir os seguintes registros:";
-			int linhas = 0;
-			linhas = dgvContabilizacoes.Rows.Count;
+			int linhas = dgvContabilizacoes.Rows.Count;
 			int excluidos = 0;
 			bool erros = false;
 			
@@ -1017,10 +1005,9 @@ namespace ObdeLix
 		{
 			MET_PAGAR mC = new MET_PAGAR();
 
-			bool bSel = false; ;
+			bool bSel = false;
 			string sMsgErro = "Erro ao excluir os seguintes registros:";
-			int linhas = 0;
-			linhas = dgvPagar.Rows.Count;
+			int linhas = dgvPagar.Rows.Count;
 			int excluidos = 0;
 			bool erros = false;
 			
@@ -1068,10 +1055,9 @@ namespace ObdeLix
 		{
 			MET_FISCAIS mC = new MET_FISCAIS();
 
-			bool bSel = false; ;
+			bool bSel = false;
 			string sMsgErro = "Erro ao excluir os seguintes registros:";
-			int linhas = 0;
-			linhas = dgvFiscais.Rows.Count;
+			int linhas = dgvFiscais.Rows.Count;
 			int excluidos = 0;
 			bool erros = false;
 			
@@ -1121,10 +1107,9 @@ namespace ObdeLix
 		{
 			MET_INTEGRACAO mC = new MET_INTEGRACAO();
 
-			bool bSel = false; ;
+			bool bSel = false;
 			string sMsgErro = "Erro ao excluir os seguintes registros:";
-			int linhas = 0;
-			linhas = dgvIntegracao.Rows.Count;
+			int linhas = dgvIntegracao.Rows.Count;
 			int excluidos = 0;
 			bool erros = false;
 			
@@ -1344,9 +1329,7 @@ namespace ObdeLix
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				DataTable dt = null;
-				
-				dt = ControleBanco.montaMet_Funcionario(listaFuncionarios);
+				DataTable dt = ControleBanco.montaMet_Funcionario(listaFuncionarios);
 
 				ExportToPdf(dt, "Processo: Funcionário");
 			}
@@ -1362,9 +1345,7 @@ namespace ObdeLix
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				DataTable dt = null;
-				
-				dt = ControleBanco.montaMet_Comissao(listaComissoes);
+				DataTable dt = ControleBanco.montaMet_Comissao(listaComissoes);
 
 				ExportToPdf(dt, "Processo: Comissão");
 			}
@@ -1379,9 +1360,7 @@ namespace ObdeLix
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				DataTable dt = null;
-				
-				dt = ControleBanco.montaMet_Contabilizacao(listaContabilizacoes);
+				DataTable dt = ControleBanco.montaMet_Contabilizacao(listaContabilizacoes);
 
 				ExportToPdf(dt, "Processo: Contabilização");
 			}
@@ -1396,9 +1375,7 @@ namespace ObdeLix
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				DataTable dt = null;
-				
-				dt = ControleBanco.montaMet_Pagar(listaPagar);
+				DataTable dt = ControleBanco.montaMet_Pagar(listaPagar);
 
 				ExportToPdf(dt, "Processo: Contas a Pagar");
 			}
@@ -1413,9 +1390,7 @@ namespace ObdeLix
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
-				DataTable dt = null;
-				
-				dt = ControleBanco.montaMet_Fiscais(listaFiscais);
+				DataTable dt = ControleBanco.montaMet_Fiscais(listaFiscais);
 
 				ExportToPdf(dt, "Processo: Fiscais");
 			}
@@ -1538,11 +1513,11 @@ namespace ObdeLix
 			string Data;
 			PdfPTable header;
 
-			public Footer(string pParamento, PdfPTable pheader)
+			public Footer(string pParametro, PdfPTable pheader)
 			{
 				// The leading spaces roughly center each header line inside the cell. They depend
 				// on the font and the 555-point table width, so changing either shifts the text.
-				this.Parametro = "".PadLeft(63) + "Integração Beltaro X Metadados" + "\n" + "".PadLeft(69) + pParamento;
+				this.Parametro = "".PadLeft(63) + "Integração Beltaro X Metadados" + "\n" + "".PadLeft(69) + pParametro;
 				// The timestamp is taken once, when the footer is built, so every page of one
 				// report shows the same time.
 				this.Data = "".PadLeft(79) + "Data/Hora atual: " + DateTime.Now.ToString();
@@ -1557,19 +1532,19 @@ namespace ObdeLix
 			{
 				PdfPTable table = new PdfPTable(1);
 				table.TotalWidth = 555;
-				table.HorizontalAlignment = 1;
+				table.HorizontalAlignment = Element.ALIGN_CENTER;
 
 				Paragraph p1 = new Paragraph(this.Parametro, FontFactory.GetFont("Times", 12, iTextSharp.text.Font.BOLD));
 				p1.Alignment = Element.ALIGN_CENTER;
 				PdfPCell c = new PdfPCell(p1);
-				c.Border = 0;
+				c.Border = PdfPCell.NO_BORDER;
 				c.PaddingLeft = 0;
 				table.AddCell(c);
 
 				Paragraph p2 = new Paragraph(this.Data + " - Pág. " + document.PageNumber, FontFactory.GetFont("Times", 9, iTextSharp.text.Font.NORMAL));
 				p2.Alignment = Element.ALIGN_CENTER;
 				c = new PdfPCell(p2);
-				c.Border = 0;
+				c.Border = PdfPCell.NO_BORDER;
 				c.PaddingLeft = 0;
 				table.AddCell(c);
 

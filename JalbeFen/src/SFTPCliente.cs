@@ -133,8 +133,8 @@ namespace JalbeFen
                     // '|' or with fewer than four fields throws, and the exception goes to the
                     // error log.
                     string[] CortaArquivo = Arquivo.Split('|');
-                    string[] CortaNomeArquivo = CortaArquivo[1].Split(' ');
-                    arqSaida.WriteLine("{0}\t\t{1}\t\t{2}", CortaArquivo[0], CortaNomeArquivo[3], CortaNomeArquivo[0]);
+                    string[] CortaAtributos = CortaArquivo[1].Split(' ');
+                    arqSaida.WriteLine("{0}\t\t{1}\t\t{2}", CortaArquivo[0], CortaAtributos[3], CortaAtributos[0]);
                 }
                 arqSaida.Close();
                 return 1;
